@@ -1,0 +1,1837 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.State;
+using System.Web;
+using Plf.Ramco.WebCallout.Interface;
+using System.Xml.Serialization;
+namespace ControlInquiry
+{
+	public class smvwstkcntlcninq16: IILBO, IContext, IIlboCallOut
+	{
+		public IControl GetControl(string sControlID)
+		{
+			try
+			{
+				IControl IFControl = null;
+				return IFControl;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
+		{
+			try
+			{
+				string sDataValue = string.Empty;
+				return sDataValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public IGlobalVariable GetVariable(string sVariable)
+		{
+			try
+			{
+				IGlobalVariable IVariable = null;
+				return IVariable;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public long GetDataItemInstances(string sLinkID, string sDataItemName)
+		{
+			try
+			{
+				long lngDataItemInstances = 1;
+				return lngDataItemInstances;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess1()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess2()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess3()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void ResetControls()
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+        }
+        public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDisplayURL(string sTabName)
+		{
+			try
+			{
+				string sTargetURL = string.Empty;
+				return sTargetURL;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetContextValue(string sContextName, object sContextValue)
+		{
+			try
+			{
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public object GetContextValue(string sContextName)
+		{
+			try
+			{
+				object oContextValue = true;
+				return oContextValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+                //Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool Constructor_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
+		{
+			//Do not put application specific logic here
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw(new Exception(ex.Message, ex));
+			}
+        }
+        public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
+		{
+			//Do not put application specific logic here
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+        public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
+		{
+			//Do not put application specific logic here
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
+		{
+			//Do not put application specific logic here
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+        public bool Constructor_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw(new Exception(ex.Message, ex));
+			}
+        }
+        public bool Constructor_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+        public void InitializeControls_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : InitializeControls()", "ILBO0001", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void InitializeControls_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : InitializeControls()", "ILBO0001", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : InitializeControls()", "ILBO0001", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void InitializeControls_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : InitializeControls()", "ILBO0001", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : InitializeControls()", "ILBO0001", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : InitializeControls()", "ILBO0001", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void ResetControls_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ResetControls()", "ILBO0002", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void ResetControls_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ResetControls()", "ILBO0002", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void ResetControls_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ResetControls()", "ILBO0002", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void ResetControls_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ResetControls()", "ILBO0002", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ResetControls()", "ILBO0002", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ResetControls()", "ILBO0002", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void AddViewInfo_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+        }
+        public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        {
+            try
+            {
+                //Do not put application specific logic here
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("smvwstkcntlcninq16 : AddViewInfo()", "ILBO0003", ex.Message);
+                throw (new Exception(ex.Message, ex));
+            }
+        }
+        public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        {
+            try
+            {
+                //Do not put application specific logic here
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("smvwstkcntlcninq16 : AddViewInfo()", "ILBO0003", ex.Message);
+                throw (new Exception(ex.Message, ex));
+            }
+        }
+
+        public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
+		{
+			try
+			{
+				IControl IControl = null;
+				return IControl;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+		{
+			try
+			{
+				IControl IControl = null;
+				return IControl;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
+		{
+			try
+			{
+				IControl IControl = null;
+				return IControl;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+		{
+			try
+			{
+				IControl IControl = null;
+				return IControl;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
+		{
+			try
+			{
+				IControl IControl = null;
+				return IControl;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+		{
+			try
+			{
+				IControl IControl = null;
+				return IControl;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				string sDataValue = string.Empty;
+				return sDataValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+		{
+			try
+			{
+				string sDataValue = string.Empty;
+				return sDataValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				string sDataValue = string.Empty;
+				return sDataValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+		{
+			try
+			{
+				string sDataValue = string.Empty;
+				return sDataValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+				string sDataValue = string.Empty;
+				return sDataValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				string sDataValue = string.Empty;
+				return sDataValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				long lngDataItemInstances = 1;
+				return lngDataItemInstances;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+		{
+			try
+			{
+				long lngDataItemInstances = 1;
+				return lngDataItemInstances;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				long lngDataItemInstances = 1;
+				return lngDataItemInstances;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+		{
+			try
+			{
+				long lngDataItemInstances = 1;
+				return lngDataItemInstances;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+				long lngDataItemInstances = 1;
+				return lngDataItemInstances;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				long lngDataItemInstances = 1;
+				return lngDataItemInstances;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+        public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+        public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				IGlobalVariable IVariable = null;
+				return IVariable;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+        }
+        public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+		{
+			try
+			{
+				IGlobalVariable IVariable = null;
+				return IVariable;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
+		{
+			sTargetURL = "";
+			try
+			{
+			    //Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
+		{
+			sTargetURL = "";
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+				return false;
+			}
+		}
+		public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess1_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess1_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess2()", "ILBO0012", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess2_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess2()", "ILBO0012", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess2()", "ILBO0012", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess2_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess2()", "ILBO0012", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess2()", "ILBO0012", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess2()", "ILBO0012", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess3()", "ILBO0013", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess3_Start(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess3()", "ILBO0013", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess3()", "ILBO0013", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess3_End(ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess3()", "ILBO0013", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess3()", "ILBO0013", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess3()", "ILBO0013", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				object oContextValue = null;
+				return oContextValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
+		{
+			try
+			{
+				object oContextValue = null;
+				return oContextValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				object oContextValue = null;
+				return oContextValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
+		{
+			try
+			{
+				object oContextValue = null;
+				return oContextValue;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				object oContextValue = null;
+				return oContextValue;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				object oContextValue = null;
+				return oContextValue;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public string GetDisplayURL_Start(ref string sTabName)
+		{
+			try
+			{
+				string sTargetURL = string.Empty;
+				return sTargetURL;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDisplayURL_End(ref string sTabName)
+		{
+			try
+			{
+				string sTargetURL = string.Empty;
+				return sTargetURL;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
+		{
+			try
+			{
+				string sTargetURL = string.Empty;
+				return sTargetURL;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public bool ExecuteService_Start(ref string sServiceName)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool ExecuteService_End(ref string sServiceName)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+				throw(new Exception(ex.Message, ex));
+			}
+		}
+		public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+		{
+			try
+			{
+				//Do not put application specific logic here
+				return true;
+			}
+			catch (Exception ex1)
+			{
+				FillMessageObject("smvwstkcntlcninq16 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
+				throw(new Exception(ex1.Message, ex1));
+			}
+		}
+		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+		{
+			try
+			{
+				Ramco.VW.RT.Web.Core.ISessionManager SManager = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
+				Ramco.VW.RT.Web.Core.IMessage sysMessage =(IMessage) SManager.GetMessageObject();
+				sysMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");			
+			}
+			catch (Exception)
+			{
+				//do nothing
+			}
+		}
+		public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+		{
+			return true;
+		}
+		public bool EndPerformTask_Start(IAsyncResult ar)
+		{
+			return true;
+		}
+		public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+		public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			return true;
+		}
+		public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			return true;
+		}
+		public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
+		{
+			return true;
+		}
+		public bool EndExecuteService_End(ref IAsyncResult ar)
+		{
+			return true;
+		}
+		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
+		{
+			return true;
+		}
+		public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+    }
+}

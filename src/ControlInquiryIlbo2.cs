@@ -1,0 +1,2361 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Xml;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Controls;
+using Plf.Ramco.WebCallout.Interface;
+
+namespace ControlInquiry
+{
+	public class ControlInquiryIlbo2 : IILBO, IContext, IIlboCallOut
+	{
+		#region  IILBO Members
+		public IControl GetControl(string sControlID)
+		{
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex_847314127744_catch)
+			{
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex_847314127744_catch.Message);
+				throw new Exception(ex_847314127744_catch.Message, ex_847314127744_catch);
+			}
+		}
+		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex_847314127757_catch)
+			{
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex_847314127757_catch.Message);
+				throw new Exception(ex_847314127757_catch.Message, ex_847314127757_catch);
+			}
+		}
+		public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex_847314127778_catch)
+			{
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex_847314127778_catch.Message);
+				throw new Exception(ex_847314127778_catch.Message, ex_847314127778_catch);
+			}
+		}
+		public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex_847314127798_catch)
+			{
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex_847314127798_catch.Message);
+				throw new Exception(ex_847314127798_catch.Message, ex_847314127798_catch);
+			}
+		}
+		public IGlobalVariable GetVariable(string sVariable)
+		{
+			try
+			{
+				switch (sVariable)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex_847314127819_catch)
+			{
+				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex_847314127819_catch.Message);
+				throw new Exception(ex_847314127819_catch.Message, ex_847314127819_catch);
+			}
+		}
+		public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex_847314127837_catch)
+			{
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex_847314127837_catch.Message);
+				throw new Exception(ex_847314127837_catch.Message, ex_847314127837_catch);
+			}
+		}
+		public long GetDataItemInstances(string sLinkID, string sDataItemName)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return 1;
+				}
+			}
+			catch (Exception ex_847314127751_catch)
+			{
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex_847314127751_catch.Message);
+				throw new Exception(ex_847314127751_catch.Message, ex_847314127751_catch);
+			}
+		}
+		public bool PreProcess1()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex_847314127864_catch)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex_847314127864_catch.Message);
+				throw new Exception(ex_847314127864_catch.Message, ex_847314127864_catch);
+			}
+		}
+		public bool PreProcess2()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex_847314127875_catch)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex_847314127875_catch.Message);
+				throw new Exception(ex_847314127875_catch.Message, ex_847314127875_catch);
+			}
+		}
+		public bool PreProcess3()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex_847314127885_catch)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex_847314127885_catch.Message);
+				throw new Exception(ex_847314127885_catch.Message, ex_847314127885_catch);
+			}
+		}
+		public void ResetControls()
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex_847314127734_catch)
+			{
+				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex_847314127734_catch.Message);
+				throw new Exception(ex_847314127734_catch.Message, ex_847314127734_catch);
+			}
+		}
+		public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex_847314127921_catch)
+			{
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex_847314127921_catch.Message);
+				throw new Exception(ex_847314127921_catch.Message, ex_847314127921_catch);
+			}
+		}
+		public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex_847314127936_catch)
+			{
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex_847314127936_catch.Message);
+				throw new Exception(ex_847314127936_catch.Message, ex_847314127936_catch);
+			}
+		}
+		public string GetDisplayURL(string sTabName)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex_847314127944_catch)
+			{
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex_847314127944_catch.Message);
+				throw new Exception(ex_847314127944_catch.Message, ex_847314127944_catch);
+			}
+		}
+		public void SetContextValue(string sContextName, object sContextValue)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex_847314127908_catch)
+			{
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex_847314127908_catch.Message);
+				throw new Exception(ex_847314127908_catch.Message, ex_847314127908_catch);
+			}
+		}
+		public object GetContextValue(string sContextName)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						return true;
+				}
+			}
+			catch (Exception ex_847314127896_catch)
+			{
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex_847314127896_catch.Message);
+				throw new Exception(ex_847314127896_catch.Message, ex_847314127896_catch);
+			}
+		}
+		
+		
+		public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public bool Constructor_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			;
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public bool Constructor_After_AddViewInfo(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public bool Constructor_After_InitializeControls(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool Constructor_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		
+		public bool Constructor_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void InitializeControls_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : InitializeControls()", "ILBO0001", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void InitializeControls_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : InitializeControls()", "ILBO0001", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : InitializeControls()", "ILBO0001", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void InitializeControls_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : InitializeControls()", "ILBO0001", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : InitializeControls()", "ILBO0001", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void InitializeControls_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : InitializeControls()", "ILBO0001", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void ResetControls_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ResetControls()", "ILBO0002", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void ResetControls_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ResetControls()", "ILBO0002", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void ResetControls_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ResetControls()", "ILBO0002", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void ResetControls_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ResetControls()", "ILBO0002", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ResetControls()", "ILBO0002", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void ResetControls_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ResetControls()", "ILBO0002", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+		
+		public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void AddViewInfo_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+		public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+		{
+			try
+			{
+				;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : AddViewInfo()", "ILBO0003", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
+		{
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
+		{
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
+		{
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
+		{
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
+		{
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref Exception exx)
+		{
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		
+		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		
+		
+		
+		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		
+		
+		
+		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return 1;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return 1;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		
+		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return 1;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return 1;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return 1;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref Exception exx)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						return 1;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sLinkID)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sVariable)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sVariable)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			sTargetURL = "";
+			
+			try
+			{
+				switch (sControlID)
+				{
+					default:
+						break;
+				}
+				
+				switch (sEventName)
+				{
+					default:
+						break;
+				}
+				
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				return false;
+			}
+		}
+		
+		public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		
+		public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		
+		
+		
+		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool PreProcess1_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess2()", "ILBO0012", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess2()", "ILBO0012", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess2()", "ILBO0012", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public bool PreProcess2_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess2()", "ILBO0012", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess2()", "ILBO0012", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess2()", "ILBO0012", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess3()", "ILBO0013", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess3()", "ILBO0013", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess3()", "ILBO0013", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public bool PreProcess3_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess3()", "ILBO0013", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess3()", "ILBO0013", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess3()", "ILBO0013", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						return null;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		
+		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sContextName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref Exception ex)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		
+		public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		
+		public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						break;
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public string GetDisplayURL_Start(ref string sTabName)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public string GetDisplayURL_End(ref string sTabName)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
+		{
+			try
+			{
+				switch (sTabName)
+				{
+					default:
+						return "";
+				}
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public bool ExecuteService_Start(ref string sServiceName)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		public bool ExecuteService_End(ref string sServiceName)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("smvwstkcntlcninq3 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+		{
+			try
+			{
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+			}
+			catch (Exception)
+			{
+			}
+		}
+		
+		#endregion
+		
+		#region  IIlboCallOut Members
+
+	
+		public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+		{
+			return true;
+		}
+	
+		public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems)
+		{
+			return true;
+		}
+	
+		public bool EndPerformTask_Start(IAsyncResult ar)
+		{
+			return true;
+		}
+	
+		public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+	
+		public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+	
+		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+	
+		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+	
+		public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			return true;
+		}
+	
+		public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+	
+		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref Exception ex)
+		{
+			return true;
+		}
+	
+		public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
+		{
+			return true;
+		}
+	
+		public bool EndExecuteService_End(ref IAsyncResult ar)
+		{
+			return true;
+		}
+	
+		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
+		{
+			return true;
+		}
+	
+		public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
+		{
+			return true;
+		}
+
+		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,1881 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls ;
+using Ramco.VW.RT.State;
+using Plf.Ramco.WebCallout.Interface;
+
+namespace ControlInquiry
+{
+public class StockControlInquiry3 : IILBO, IContext, IIlboCallOut{
+#region "Public Methods"
+
+public IControl GetControl(string sControlID)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public string GetDataItem(string sLinkID, string sDataItemName, long nInstance )
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+ FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void SetDataItem(string sLinkID, string sDataItemName, long nInstance,string sValue )
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void UpdateScreenData(string sTabName,XmlNode nodeScreenInfo)
+{
+try
+{  
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public IGlobalVariable GetVariable(string sVariable )
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public bool  PerformTask(string sControlID, string sEventName,string sEventDetails,out string sTargetURL)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public long GetDataItemInstances(string sLinkID, string sDataItemName)
+{
+try
+{
+return 1 ;
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+        
+public bool  PreProcess1()
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public bool  PreProcess2()
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public bool  PreProcess3()
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+
+}
+public void   ResetControls()
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : ResetControls()","ILBO0002", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void GetScreenData(string sTabName,XmlNode nodeScreenInfo)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void GetTaskData(string sTabName,string sTaskName, XmlNode nodeScreenInfo)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public string GetDisplayURL(string sTabName)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void SetContextValue(string sContextName,object sContextValue)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+
+}
+
+public object GetContextValue(string sContextName)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "Callouts"
+#region for Blind Ilbos
+
+#region "Constructor"
+public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+throw new Exception(exc.Message, exc);
+}
+} 
+
+public bool Constructor_Start(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+throw new Exception(exc.Message, exc);
+}
+}
+
+public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+throw new Exception(exc.Message, exc);
+}
+}
+public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+throw new Exception(exc.Message, exc);
+}
+}
+
+public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+throw new Exception(exc.Message, exc);
+}
+}
+public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+throw new Exception(exc.Message, exc);
+}
+}
+
+public bool Constructor_End(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+throw new Exception(exc.Message, exc);
+}
+}
+public bool Constructor_End(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+throw new Exception(exc.Message, exc);
+}
+}
+#endregion
+
+#region "InitializeControls"  
+public void InitializeControls_Start(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : InitializeControls()", "ILBO0001", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void InitializeControls_Start(ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : InitializeControls()", "ILBO0001", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : InitializeControls()", "ILBO0001", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void InitializeControls_End(ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : InitializeControls()", "ILBO0001", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : InitializeControls()", "ILBO0001", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : InitializeControls()", "ILBO0001", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "ResetControls"
+public void ResetControls_Start(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ResetControls()","ILBO0002", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void ResetControls_Start(ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ResetControls()","ILBO0002", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void ResetControls_End(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ResetControls()","ILBO0002", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void ResetControls_End(ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ResetControls()","ILBO0002", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ResetControls()","ILBO0002", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ResetControls()","ILBO0002", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "AddViewInfo"
+public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : AddViewInfo()","ILBO0003", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void AddViewInfo_Start(ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : AddViewInfo()","ILBO0003", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+        	
+public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems ,ref ISessionManager ISManager,ref IContext ISMContext)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : AddViewInfo()","ILBO0003", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void AddViewInfo_After_Context(ref Hashtable htContextItems ,ref ISessionManager ISManager,ref IContext ISMContext)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : AddViewInfo()","ILBO0003", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void AddViewInfo_End(ref Dictionary<string, object> htContextItems ,ref ISessionManager ISManager,ref IContext ISMContext)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : AddViewInfo()","ILBO0003", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+        	
+public void AddViewInfo_End(ref Hashtable htContextItems ,ref ISessionManager ISManager,ref IContext ISMContext)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : AddViewInfo()","ILBO0003", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems ,ref ISessionManager ISManager,ref IContext ISMContext,ref Exception exx)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : AddViewInfo()","ILBO0003", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+        	
+public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems ,ref ISessionManager ISManager,ref IContext ISMContext,ref Exception exx)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : AddViewInfo()","ILBO0003", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "GetControl"
+public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "GetDataItem"
+public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "GetDataItemInstances"
+public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName,ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return 1 ;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName,ref Hashtable htContextItems)
+{
+try
+{
+return 1 ;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName,ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return 1 ;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName,ref Hashtable htContextItems)
+{
+try
+{
+return 1 ;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName,ref Dictionary<string, object> htContextItems, ref Exception exx)
+{
+try
+{
+return 1 ;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName,ref Hashtable htContextItems, ref Exception exx)
+{
+try
+{
+return 1 ;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "SetDataItem"
+public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref string sValue,ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref string sValue,ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref string sValue,ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref string sValue,ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref string sValue,ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref string sValue,ref Hashtable htContextItems, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "GetVariable"
+public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "PerformTask"
+public bool  PerformTask_Start(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, object> htContextItems)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+public bool  PerformTask_Start(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+
+public bool PerformTask_After_Context(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+public bool PerformTask_After_Context(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+
+public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+
+
+public bool PerformTask_After_ExecuteService(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+public bool PerformTask_After_ExecuteService(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+
+public bool PerformTask_End(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+public bool PerformTask_End(string sControlID, string sEventName,string sEventDetails,out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+
+public bool PerformTask_ErrHdlr(string sControlID, string sEventName,string sEventDetails, out string sTargetURL ,ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+public bool PerformTask_ErrHdlr(string sControlID, string sEventName,string sEventDetails, out string sTargetURL ,ref Hashtable htContextItems, ref Exception ex)
+{
+sTargetURL="";
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
+return false;
+}
+}
+#endregion
+
+#region "UpdateScreenData"
+public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "PreProcess1" 
+
+public bool  PreProcess1_Start(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess1_Start(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess1_End(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess1_End(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "PreProcess2"
+public bool  PreProcess2_Start(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess2()", "ILBO0012", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess2_Start(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess2()", "ILBO0012", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public bool  PreProcess2_End(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess2()", "ILBO0012", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess2_End(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess2()", "ILBO0012", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess2()", "ILBO0012", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess2()", "ILBO0012", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "PreProcess3"
+public bool  PreProcess3_Start(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess3()", "ILBO0013", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess3_Start(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess3()", "ILBO0013", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public bool  PreProcess3_End(ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess3()", "ILBO0013", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess3_End(ref Hashtable htContextItems)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess3()", "ILBO0013", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess3()", "ILBO0013", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public bool  PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : PreProcess3()", "ILBO0013", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "GetContextValue"
+public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
+{
+try
+{
+return null;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "SetContextValue"
+public void SetContextValue_Start(ref string sContextName,ref object sContextValue, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void SetContextValue_Start(ref string sContextName,ref object sContextValue, ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+ FillMessageObject("smvwstkcntlcninq9 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "GetScreenData"
+public void GetScreenData_Start(ref string sTabName,ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void GetScreenData_Start(ref string sTabName,ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void GetScreenData_End(ref string sTabName,ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void GetScreenData_End(ref string sTabName,ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void GetScreenData_ErrHdlr(ref string sTabName,ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+public void GetScreenData_ErrHdlr(ref string sTabName,ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "GetTaskData"
+public void GetTaskData_Start(ref string sTabName, ref string sTaskName,ref XmlNode nodeScreenInfo)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void GetTaskData_End(ref string sTabName, ref string sTaskName,ref XmlNode nodeScreenInfo)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName,ref XmlNode nodeScreenInfo, ref Exception ex)
+{
+try
+{
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+
+#region "GetDisplayURL" 
+public string GetDisplayURL_Start(ref string sTabName)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public string GetDisplayURL_End(ref string sTabName)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
+{
+try
+{
+return "";
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+} 
+#endregion
+
+#region "ExecuteService"
+public bool ExecuteService_Start(ref string sServiceName)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public bool ExecuteService_End(ref string sServiceName)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+
+public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+{
+try
+{
+return true;
+}
+catch(Exception exc)
+{
+FillMessageObject("smvwstkcntlcninq9 : ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", exc.Message);
+throw new Exception(exc.Message,exc);
+}
+}
+#endregion
+#region "Exception handling"
+public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+{
+	try
+	{
+		ISessionManager g_SManager=(ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
+		IMessage IMsg = g_SManager.GetMessageObject();
+		IMsg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
+	}
+	catch(Exception)
+	{
+	}
+}
+#endregion
+#endregion
+#endregion
+
+#region Custom Services / Callouts Region For Child Ilboss
+
+#region  "BeginPerformTask"
+public bool BeginPerformTask_Start(AsyncCallback cb,  VWRequestState reqState,ref Dictionary<string, object> htContextItems)
+{
+	return true;
+}
+public bool BeginPerformTask_End(AsyncCallback cb,  VWRequestState reqState,ref Dictionary<string, object> htContextItems)
+{
+	return true;
+}
+#endregion
+
+#region "EndPerformTask"
+public bool EndPerformTask_Start(IAsyncResult ar)
+{
+	return true;
+}
+public bool EndPerformTask_End(IAsyncResult ar,ref Dictionary<string,object> htContextItems,ref IContext ISMContext  ,ref ISessionManager ISManager ,ref IMessage IMsg ,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker, ref bool bServiceResult)
+{
+	return true;
+}
+#endregion
+
+#region "BeginPerformTask_After_Context"
+public bool BeginPerformTask_After_Context(AsyncCallback cb,  VWRequestState reqState,ref Dictionary<string, object> htContextItems ,ref IContext ISMContext ,ref ISessionManager ISManager ,ref IMessage IMsg ,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker)
+{
+	return true;
+}
+#endregion
+
+#region "BeginPerformTask_Before_ExecuteService"
+public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb,  VWRequestState reqState,ref Dictionary<string, object> htContextItems ,ref IContext ISMContext ,ref ISessionManager ISManager ,ref IMessage IMsg ,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker)
+{
+	return true;
+}
+#endregion
+
+#region "EndPerformTask_After_ExecuteService"
+public bool EndPerformTask_After_ExecuteService(IAsyncResult ar,ref Dictionary<string,object> htContextItems,ref IContext ISMContext  ,ref ISessionManager ISManager ,ref IMessage IMsg ,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker, ref bool bServiceResult)
+{
+	return true;
+}
+#endregion
+#region "EndPerformTask_ErrHdlr"
+public bool EndPerformTask_ErrHdlr(IAsyncResult ar,ref Dictionary<string,object> htContextItems ,ref Exception ex)
+{
+	return true;
+}
+#endregion
+
+#region "EndPerformTask_After_Context"
+public bool EndPerformTask_After_Context(IAsyncResult ar,ref Dictionary<string,object> htContextItems,ref IContext ISMContext  ,ref ISessionManager ISManager ,ref IMessage IMsg ,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker)
+{
+	return true;
+}
+#endregion
+
+#region "BeginPerformTask_ErrHdlr"
+public bool BeginPerformTask_ErrHdlr(AsyncCallback cb,  VWRequestState reqState,ref Dictionary<string, object> htContextItems,ref Exception ex)
+{
+	return true;
+}
+#endregion
+
+#region "BeginExecuteService"
+public bool BeginExecuteService_Start(AsyncCallback cb,VWRequestState reqState)
+{
+	return true;
+}
+#endregion
+
+#region "EndExecuteService"
+public bool EndExecuteService_End(ref IAsyncResult ar)
+{
+	return true;
+}
+#endregion
+
+#region "BeginExecuteService_ErrHdlr"
+public bool BeginExecuteService_ErrHdlr(AsyncCallback cb,  VWRequestState reqState,ref Exception ex)
+{
+	return true;
+}
+#endregion
+
+#region "EndExecuteService_ErrHdlr"
+public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar,ref Exception ex)
+{
+	return true;
+}
+
+#endregion
+#region "BeginPerformTask_After_ExecuteService"
+public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb,  VWRequestState reqState,ref Dictionary<string, object> htContextItems ,ref IContext ISMContext ,ref ISessionManager ISManager ,ref IMessage IMsg ,ref IScreenObjectLauncher IHandler,ref IDataBroker IDBroker, ref bool bServiceResult)
+{
+	return true;
+}
+#endregion
+#endregion
+
+}
+}
