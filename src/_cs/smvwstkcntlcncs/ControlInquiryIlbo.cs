@@ -11,7 +11,6 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using System.Collections.Generic;
-using Ramco.VW.RT.Web.ILBONetX;
 using Plf.Ramco.WebCallout.Interface;
 
 

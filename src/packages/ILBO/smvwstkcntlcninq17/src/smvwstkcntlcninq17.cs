@@ -10,9 +10,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.Ccdt.VWEVT.ScreenInfo;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.WebCallout.Interface;
 using Plf.Ramco.WebCallout.Interface;
 namespace ControlInquiry
 {
