@@ -9,7 +9,7 @@ using Ramco.VW.RT.Web.Core;
 
 namespace ControlInquiry.Example
 {
-	// Does the runtime's part for one screen: creates it by its class name and drives
+	// Does the runtime's part for one screen: finds its class by name, creates it and drives
 	// each job through IILBO, IContext and IIlboCallOut, answering a line "Call: answer" a step.
 	public class ScreenRunner
 	{
@@ -38,13 +38,13 @@ namespace ControlInquiry.Example
 					yield return tScreen;
 		}
 
-		public ScreenRunner(Type tScreen, ISessionManager ISessionManager)
+		public ScreenRunner(Type tScreen, ISessionManager oSessionManager)
 		{
 			object oScreen = Activator.CreateInstance(tScreen);
 			oILBO = (IILBO)oScreen;
 			oContext = (IContext)oScreen;
 			oCallOut = (IIlboCallOut)oScreen;
-			ISManager = ISessionManager;
+			ISManager = oSessionManager;
 			ISMContext = oContext;
 			IMsg = ISManager.GetMessageObject();
 		}
