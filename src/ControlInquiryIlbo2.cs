@@ -22,10 +22,10 @@ namespace ControlInquiry
 						return null;
 				}
 			}
-			catch (Exception ex_847314127744_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex_847314127744_catch.Message);
-				throw new Exception(ex_847314127744_catch.Message, ex_847314127744_catch);
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
@@ -38,10 +38,10 @@ namespace ControlInquiry
 						return "";
 				}
 			}
-			catch (Exception ex_847314127757_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex_847314127757_catch.Message);
-				throw new Exception(ex_847314127757_catch.Message, ex_847314127757_catch);
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
@@ -54,10 +54,10 @@ namespace ControlInquiry
 						break;
 				}
 			}
-			catch (Exception ex_847314127778_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex_847314127778_catch.Message);
-				throw new Exception(ex_847314127778_catch.Message, ex_847314127778_catch);
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
@@ -70,10 +70,10 @@ namespace ControlInquiry
 						break;
 				}
 			}
-			catch (Exception ex_847314127798_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex_847314127798_catch.Message);
-				throw new Exception(ex_847314127798_catch.Message, ex_847314127798_catch);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public IGlobalVariable GetVariable(string sVariable)
@@ -86,10 +86,10 @@ namespace ControlInquiry
 						return null;
 				}
 			}
-			catch (Exception ex_847314127819_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex_847314127819_catch.Message);
-				throw new Exception(ex_847314127819_catch.Message, ex_847314127819_catch);
+				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
@@ -112,10 +112,10 @@ namespace ControlInquiry
 				
 				return true;
 			}
-			catch (Exception ex_847314127837_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex_847314127837_catch.Message);
-				throw new Exception(ex_847314127837_catch.Message, ex_847314127837_catch);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
@@ -128,10 +128,10 @@ namespace ControlInquiry
 						return 1;
 				}
 			}
-			catch (Exception ex_847314127751_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex_847314127751_catch.Message);
-				throw new Exception(ex_847314127751_catch.Message, ex_847314127751_catch);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess1()
@@ -140,10 +140,10 @@ namespace ControlInquiry
 			{
 				return true;
 			}
-			catch (Exception ex_847314127864_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex_847314127864_catch.Message);
-				throw new Exception(ex_847314127864_catch.Message, ex_847314127864_catch);
+				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess2()
@@ -152,10 +152,10 @@ namespace ControlInquiry
 			{
 				return true;
 			}
-			catch (Exception ex_847314127875_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex_847314127875_catch.Message);
-				throw new Exception(ex_847314127875_catch.Message, ex_847314127875_catch);
+				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3()
@@ -164,10 +164,10 @@ namespace ControlInquiry
 			{
 				return true;
 			}
-			catch (Exception ex_847314127885_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex_847314127885_catch.Message);
-				throw new Exception(ex_847314127885_catch.Message, ex_847314127885_catch);
+				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void ResetControls()
@@ -176,10 +176,10 @@ namespace ControlInquiry
 			{
 				;
 			}
-			catch (Exception ex_847314127734_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex_847314127734_catch.Message);
-				throw new Exception(ex_847314127734_catch.Message, ex_847314127734_catch);
+				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
@@ -192,10 +192,10 @@ namespace ControlInquiry
 						break;
 				}
 			}
-			catch (Exception ex_847314127921_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex_847314127921_catch.Message);
-				throw new Exception(ex_847314127921_catch.Message, ex_847314127921_catch);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
@@ -208,10 +208,10 @@ namespace ControlInquiry
 						break;
 				}
 			}
-			catch (Exception ex_847314127936_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex_847314127936_catch.Message);
-				throw new Exception(ex_847314127936_catch.Message, ex_847314127936_catch);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDisplayURL(string sTabName)
@@ -224,10 +224,10 @@ namespace ControlInquiry
 						return "";
 				}
 			}
-			catch (Exception ex_847314127944_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex_847314127944_catch.Message);
-				throw new Exception(ex_847314127944_catch.Message, ex_847314127944_catch);
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetContextValue(string sContextName, object sContextValue)
@@ -240,10 +240,10 @@ namespace ControlInquiry
 						break;
 				}
 			}
-			catch (Exception ex_847314127908_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex_847314127908_catch.Message);
-				throw new Exception(ex_847314127908_catch.Message, ex_847314127908_catch);
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public object GetContextValue(string sContextName)
@@ -256,10 +256,10 @@ namespace ControlInquiry
 						return true;
 				}
 			}
-			catch (Exception ex_847314127896_catch)
+			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex_847314127896_catch.Message);
-				throw new Exception(ex_847314127896_catch.Message, ex_847314127896_catch);
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		
