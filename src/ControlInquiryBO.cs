@@ -910,15 +910,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[7];
-                temp[0] = "smvwstkcntlcninq20 : PerformTask(sControlID = \"";
-                temp[1] = sControlID;
-                temp[2] = "\",  sEventName = \"";
-                temp[3] = sEventName;
-                temp[4] = "\", sEventDetails = \"";
-                temp[5] = sEventDetails;
-                temp[6] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0009", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -934,15 +926,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[7];
-                temp[0] = "smvwstkcntlcninq20 : PerformTask(sControlID = \"";
-                temp[1] = sControlID;
-                temp[2] = "\",  sEventName = \"";
-                temp[3] = sEventName;
-                temp[4] = "\", sEventDetails = \"";
-                temp[5] = sEventDetails;
-                temp[6] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0009", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1156,13 +1140,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo =\"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0010", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1174,13 +1152,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo =\"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0010", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1192,13 +1164,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo =\"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0010", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1210,13 +1176,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo =\"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0010", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1228,13 +1188,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo =\"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0010", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1246,13 +1200,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo =\"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0010", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1264,13 +1212,7 @@ namespace ControlInquiry
             }
             catch (Exception exe)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo =\"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0010", exe.Message);
+                FillMessageObject("smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exe.Message);
                 throw new Exception(exe.Message, exe);
             }
         }
@@ -1282,13 +1224,7 @@ namespace ControlInquiry
             }
             catch (Exception exe)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo =\"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0010", exe.Message);
+                FillMessageObject("smvwstkcntlcninq20 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exe.Message);
                 throw new Exception(exe.Message, exe);
             }
         }
@@ -1704,13 +1640,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : GetScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo = \"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0016", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1722,13 +1652,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : GetScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo = \"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0016", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1740,13 +1664,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : GetScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo = \"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0016", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1758,13 +1676,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[5];
-                temp[0] = "smvwstkcntlcninq20 : GetScreenData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", nodeScreenInfo = \"";
-                temp[3] = nodeScreenInfo.OuterXml;
-                temp[4] = "\")";
-                FillMessageObject(string.Concat(temp), "ILBO0016", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1787,15 +1699,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[7];
-                temp[0] = "smvwstkcntlcninq20 : GetTaskData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", sTaskName = \"";
-                temp[3] = sTaskName;
-                temp[4] = "\",  nodeScreenInfo = \"";
-                temp[5] = nodeScreenInfo.OuterXml;
-                temp[6] = "\" )";
-                FillMessageObject(string.Concat(temp), "ILBO0017", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1807,15 +1711,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                string[] temp = new string[7];
-                temp[0] = "smvwstkcntlcninq20 : GetTaskData(sTabName = \"";
-                temp[1] = sTabName;
-                temp[2] = "\", sTaskName = \"";
-                temp[3] = sTaskName;
-                temp[4] = "\",  nodeScreenInfo = \"";
-                temp[5] = nodeScreenInfo.OuterXml;
-                temp[6] = "\" )";
-                FillMessageObject(string.Concat(temp), "ILBO0017", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

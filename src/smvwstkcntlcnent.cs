@@ -115,11 +115,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exx.Message);
+              FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -314,11 +310,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0016",exx.Message);
+              FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -340,12 +332,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[7];
-              sParam[0] = "ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", sTaskName = " + "\"" + sTaskName + "\"";
-              sParam[2] = ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[3] = " )";
-              FillMessageObject(String.Concat(sParam),"ILBO0017",exx.Message);
+              FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -1936,11 +1923,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1954,11 +1937,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1989,11 +1968,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2007,11 +1982,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2041,11 +2012,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2058,11 +2025,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2097,11 +2060,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -2113,11 +2072,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0010",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         
@@ -2909,11 +2864,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : GetScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0016",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2926,11 +2877,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : GetScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0016",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2960,11 +2907,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : GetScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0016",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2977,11 +2920,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : GetScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0016",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -3014,11 +2953,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : GetScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0016",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -3031,11 +2966,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              string[] sParam = new string[5];
-              sParam[0] = "smvwstkcntlcnent : GetScreenData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[2] = ")";
-              FillMessageObject(String.Concat(sParam),"ILBO0016",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -3062,12 +2993,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[7];
-              sParam[0] = "smvwstkcntlcnent : GetTaskData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", sTaskName = " + "\"" + sTaskName + "\"";
-              sParam[2] = ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[3] = " )";
-              FillMessageObject(String.Concat(sParam),"ILBO0017",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -3094,12 +3020,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              string[] sParam = new string[7];
-              sParam[0] = "smvwstkcntlcnent : GetTaskData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", sTaskName = " + "\"" + sTaskName + "\"";
-              sParam[2] = ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[3] = " )";
-              FillMessageObject(String.Concat(sParam),"ILBO0017",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -3130,12 +3051,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              string[] sParam = new string[7];
-              sParam[0] = "smvwstkcntlcnent : GetTaskData(sTabName = " + "\"" + sTabName + "\"";
-              sParam[1] = ", sTaskName = " + "\"" + sTaskName + "\"";
-              sParam[2] = ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"";
-              sParam[3] = " )";
-              FillMessageObject(String.Concat(sParam),"ILBO0017",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         

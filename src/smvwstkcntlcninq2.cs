@@ -1176,14 +1176,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo =\"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0010", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1197,14 +1190,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo =\"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0010", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1218,14 +1204,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo =\"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0010", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1239,14 +1218,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo =\"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0010", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1260,14 +1232,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo =\"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0010", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1281,14 +1246,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo =\"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0010", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1302,14 +1260,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo =\"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0010", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1323,14 +1274,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo =\"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0010", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1846,14 +1790,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : GetScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo = \"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0016", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1866,14 +1803,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : GetScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo = \"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0016", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1886,14 +1816,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : GetScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo = \"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0016", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1906,14 +1829,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : GetScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo = \"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0016", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1926,14 +1842,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : GetScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo = \"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0016", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1946,14 +1855,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[5];
-                strErr[0] = "smvwstkcntlcninq2 : GetScreenData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", nodeScreenInfo = \"";
-                strErr[3] = nodeScreenInfo.OuterXml;
-                strErr[4] = "\")";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4], "ILBO0016", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1969,16 +1871,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[7];
-                strErr[0] = "smvwstkcntlcninq2 : GetTaskData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", sTaskName = \"";
-                strErr[3] = sTaskName;
-                strErr[4] = "\",  nodeScreenInfo = \"";
-                strErr[5] = nodeScreenInfo.OuterXml;
-                strErr[6] = "\" )";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4] + strErr[5] + strErr[6], "ILBO0017", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1991,16 +1884,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[7];
-                strErr[0] = "smvwstkcntlcninq2 : GetTaskData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", sTaskName = \"";
-                strErr[3] = sTaskName;
-                strErr[4] = "\",  nodeScreenInfo = \"";
-                strErr[5] = nodeScreenInfo.OuterXml;
-                strErr[6] = "\" )";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4] + strErr[5] + strErr[6], "ILBO0017", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2013,16 +1897,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                string[] strErr;
-                strErr = new string[7];
-                strErr[0] = "smvwstkcntlcninq2 : GetTaskData(sTabName = \"";
-                strErr[1] = sTabName;
-                strErr[2] = "\", sTaskName = \"";
-                strErr[3] = sTaskName;
-                strErr[4] = "\",  nodeScreenInfo = \"";
-                strErr[5] = nodeScreenInfo.OuterXml;
-                strErr[6] = "\" )";
-                FillMessageObject(strErr[0] + strErr[1] + strErr[2] + strErr[3] + strErr[4] + strErr[5] + strErr[6], "ILBO0017", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
