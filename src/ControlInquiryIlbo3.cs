@@ -18,7 +18,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "GetControl" + "(" + "sControlID" + " = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -33,7 +33,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "GetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -47,7 +47,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "SetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ", " + "sValue" + " = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -61,7 +61,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -76,7 +76,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "GetVariable" + "(" + "sVariable" + " = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -92,7 +92,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -107,7 +107,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "GetDataItemInstances" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -122,7 +122,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -137,7 +137,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -152,7 +152,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -166,7 +166,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -180,7 +180,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "GetScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -194,7 +194,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "GetTaskData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "sTaskName" + " = \"" + sTaskName + "\",  " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -209,7 +209,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "GetDisplayURL" + "(" + "sTabName" + " = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -223,7 +223,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "SetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\", " + "sContextValue" + " = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -238,7 +238,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ep_ui_prf" + " : " + "GetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -364,7 +364,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -378,7 +378,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -392,7 +392,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -406,7 +406,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -420,7 +420,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -434,7 +434,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -448,7 +448,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -462,7 +462,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -476,7 +476,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -490,7 +490,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -504,7 +504,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -518,7 +518,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -532,7 +532,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -546,7 +546,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -560,7 +560,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -574,7 +574,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -588,7 +588,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -602,7 +602,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -616,7 +616,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -630,7 +630,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -645,7 +645,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetControl" + "(" + "sControlID" + " = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -660,7 +660,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetControl" + "(" + "sControlID" + " = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -675,7 +675,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetControl" + "(" + "sControlID" + " = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -690,7 +690,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetControl" + "(" + "sControlID" + " = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -705,7 +705,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetControl" + "(" + "sControlID" + " = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -720,7 +720,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetControl" + "(" + "sControlID" + " = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -735,7 +735,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -750,7 +750,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -765,7 +765,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -780,7 +780,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -795,7 +795,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -810,7 +810,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -825,7 +825,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItemInstances" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -840,7 +840,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItemInstances" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -855,7 +855,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItemInstances" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -870,7 +870,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItemInstances" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -885,7 +885,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItemInstances" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -900,7 +900,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDataItemInstances" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -914,7 +914,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ", " + "sValue" + " = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -928,7 +928,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ", " + "sValue" + " = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -942,7 +942,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ", " + "sValue" + " = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -956,7 +956,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ", " + "sValue" + " = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -970,7 +970,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ", " + "sValue" + " = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -984,7 +984,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetDataItem" + "(" + "sLinkID" + " = \"" + sLinkID + "\", " + "sDataItemName" + " = \"" + sDataItemName + "\", " + "nInstance" + " = " + nInstance + ", " + "sValue" + " = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -999,7 +999,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetVariable" + "(" + "sVariable" + " = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1014,7 +1014,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetVariable" + "(" + "sVariable" + " = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1030,7 +1030,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1043,7 +1043,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1056,7 +1056,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1069,7 +1069,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1082,7 +1082,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1095,7 +1095,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1108,7 +1108,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1121,7 +1121,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1134,7 +1134,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1147,7 +1147,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1160,7 +1160,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex2)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
 				return false;
 			}
 		}
@@ -1173,7 +1173,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex2)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PerformTask" + "(" + "sControlID" + " = \"" + sControlID + "\",  " + "sEventName" + " = \"" + sEventName + "\", " + "sEventDetails" + " = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
 				return false;
 			}
 		}
@@ -1184,7 +1184,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1198,7 +1198,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1212,7 +1212,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1226,7 +1226,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1240,7 +1240,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1254,7 +1254,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1268,7 +1268,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1282,7 +1282,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "UpdateScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1297,7 +1297,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1312,7 +1312,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1327,7 +1327,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1342,7 +1342,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1357,7 +1357,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1372,7 +1372,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1387,7 +1387,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1402,7 +1402,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1417,7 +1417,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1432,7 +1432,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1447,7 +1447,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1462,7 +1462,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1477,7 +1477,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess2()", "ILBO0012", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1492,7 +1492,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess2()", "ILBO0012", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1507,7 +1507,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1522,7 +1522,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1537,7 +1537,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1552,7 +1552,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1567,7 +1567,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1582,7 +1582,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1597,7 +1597,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess3()", "ILBO0013", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1612,7 +1612,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "PreProcess3()", "ILBO0013", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1627,7 +1627,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1642,7 +1642,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1657,7 +1657,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1672,7 +1672,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1687,7 +1687,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1702,7 +1702,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1716,7 +1716,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\", " + "sContextValue" + " = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1730,7 +1730,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\", " + "sContextValue" + " = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1744,7 +1744,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\", " + "sContextValue" + " = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1758,7 +1758,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\", " + "sContextValue" + " = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1772,7 +1772,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\", " + "sContextValue" + " = " + sContextValue + ")", "ILBO0015", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1786,7 +1786,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "SetContextValue" + "(" + "sContextName" + " = \"" + sContextName + "\", " + "sContextValue" + " = " + sContextValue + ")", "ILBO0015", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1800,7 +1800,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1814,7 +1814,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1828,7 +1828,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1842,7 +1842,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1856,7 +1856,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1870,7 +1870,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetScreenData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1884,7 +1884,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetTaskData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "sTaskName" + " = \"" + sTaskName + "\",  " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1898,7 +1898,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetTaskData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "sTaskName" + " = \"" + sTaskName + "\",  " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1912,7 +1912,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetTaskData" + "(" + "sTabName" + " = \"" + sTabName + "\", " + "sTaskName" + " = \"" + sTaskName + "\",  " + "nodeScreenInfo" + " = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1927,7 +1927,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDisplayURL" + "(" + "sTabName" + " = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1942,7 +1942,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDisplayURL" + "(" + "sTabName" + " = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1957,7 +1957,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "GetDisplayURL" + "(" + "sTabName" + " = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}
@@ -1972,7 +1972,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ExecuteService" + "(" + "sServiceName" + " = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -1987,7 +1987,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ExecuteService" + "(" + "sServiceName" + " = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
 				{
 					throw new Exception(ex.Message, ex);
 				}
@@ -2002,7 +2002,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq4" + " : " + "ExecuteService" + "(" + "sServiceName" + " = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq4 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
 				{
 					throw new Exception(ex1.Message, ex1);
 				}

@@ -42,7 +42,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("ep_ui_prf : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")","ILBO0004",exx.Message);
+              FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -67,7 +67,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
+              FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -92,7 +92,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ", sValue = " + "\"" + sValue + "\"" + ")","ILBO0007",exx.Message);
+              FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ", sValue = \"" + sValue + "\")","ILBO0007",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -140,7 +140,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("ep_ui_prf : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")","ILBO0008",exx.Message);
+              FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")","ILBO0008",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -166,7 +166,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("ep_ui_prf : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -191,7 +191,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")","ILBO0006",exx.Message);
+              FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -381,7 +381,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("ep_ui_prf : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
+              FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -406,7 +406,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("ep_ui_prf : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")","ILBO0014",exx.Message);
+              FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
               throw new Exception(exx.Message,exx);
             }
 
@@ -950,7 +950,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")","ILBO0004",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -966,7 +966,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")","ILBO0004",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -996,7 +996,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")","ILBO0004",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1012,7 +1012,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")","ILBO0004",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1045,7 +1045,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")","ILBO0004",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -1061,7 +1061,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")","ILBO0004",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -1094,7 +1094,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1110,7 +1110,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1143,7 +1143,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1159,7 +1159,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ")","ILBO0005",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1195,7 +1195,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ")","ILBO0005",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ")","ILBO0005",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -1211,7 +1211,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ")","ILBO0005",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ")","ILBO0005",exz.Message);
               throw new Exception(exz.Message,exz);
             
 
@@ -1243,7 +1243,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")","ILBO0006",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1259,7 +1259,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")","ILBO0006",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1289,7 +1289,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")","ILBO0006",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1305,7 +1305,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")","ILBO0006",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1338,7 +1338,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")","ILBO0006",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -1354,7 +1354,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")","ILBO0006",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         
@@ -1389,7 +1389,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ", sValue = " + "\"" + sValue + "\"" + ")","ILBO0007",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ", sValue = \"" + sValue + "\")","ILBO0007",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1405,7 +1405,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ", sValue = " + "\"" + sValue + "\"" + ")","ILBO0007",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ", sValue = \"" + sValue + "\")","ILBO0007",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1438,7 +1438,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ", sValue = " + "\"" + sValue + "\"" + ")","ILBO0007",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ", sValue = \"" + sValue + "\")","ILBO0007",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1454,7 +1454,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ", sValue = " + "\"" + sValue + "\"" + ")","ILBO0007",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ", sValue = \"" + sValue + "\")","ILBO0007",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1490,7 +1490,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ", sValue = " + "\"" + sValue + "\"" + ")","ILBO0007",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ", sValue = \"" + sValue + "\")","ILBO0007",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -1506,7 +1506,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance.ToString() + ", sValue = " + "\"" + sValue + "\"" + ")","ILBO0007",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ", sValue = \"" + sValue + "\")","ILBO0007",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -1536,7 +1536,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")","ILBO0008",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetVariable(sVariable = \"" + sVariable + "\")","ILBO0008",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1552,7 +1552,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")","ILBO0008",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetVariable(sVariable = \"" + sVariable + "\")","ILBO0008",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -1590,7 +1590,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1608,7 +1608,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1646,7 +1646,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1664,7 +1664,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1702,7 +1702,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1720,7 +1720,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1758,7 +1758,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1776,7 +1776,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1814,7 +1814,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
         }
@@ -1832,7 +1832,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
               return false;
             }
           
@@ -1874,7 +1874,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exz.Message);
               return false;
             }
         }
@@ -1892,7 +1892,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")","ILBO0009",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exz.Message);
               return false;
             }
         }
@@ -2579,7 +2579,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")","ILBO0014",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2595,7 +2595,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")","ILBO0014",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2625,7 +2625,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")","ILBO0014",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2641,7 +2641,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")","ILBO0014",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2674,7 +2674,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")","ILBO0014",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -2690,7 +2690,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")","ILBO0014",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -2722,7 +2722,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2737,7 +2737,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2769,7 +2769,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2784,7 +2784,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2819,7 +2819,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")","ILBO0015",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
@@ -2834,7 +2834,7 @@ namespace ControlInquiry
             }
             catch(Exception exz)
             {
-              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")","ILBO0015",exz.Message);
+              FillMessageObject("smvwstkcntlcnent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exz.Message);
               throw new Exception(exz.Message,exz);
             }
         }
