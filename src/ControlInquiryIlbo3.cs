@@ -19,10 +19,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
@@ -34,10 +31,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
@@ -48,10 +42,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void UpdateScreenData(string sTabName, System.Xml.XmlNode nodeScreenInfo)
@@ -62,10 +53,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
@@ -77,10 +65,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
@@ -93,10 +78,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
@@ -108,10 +90,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess1()
@@ -123,10 +102,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess2()
@@ -138,10 +114,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3()
@@ -153,10 +126,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void ResetControls()
@@ -167,10 +137,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetScreenData(string sTabName, System.Xml.XmlNode nodeScreenInfo)
@@ -181,10 +148,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
@@ -195,10 +159,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDisplayURL(string sTabName)
@@ -210,10 +171,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetContextValue(string sContextName, object sContextValue)
@@ -224,10 +182,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public object GetContextValue(string sContextName)
@@ -239,10 +194,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
@@ -365,10 +317,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void InitializeControls_Start(ref System.Collections.Hashtable htContextItems)
@@ -379,10 +328,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
@@ -393,10 +339,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void InitializeControls_End(ref System.Collections.Hashtable htContextItems)
@@ -407,10 +350,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -421,10 +361,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void InitializeControls_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception exx)
@@ -435,10 +372,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : InitializeControls()", "ILBO0001", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void ResetControls_Start(ref Dictionary<string, object> htContextItems)
@@ -449,10 +383,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void ResetControls_Start(ref System.Collections.Hashtable htContextItems)
@@ -463,10 +394,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void ResetControls_End(ref Dictionary<string, object> htContextItems)
@@ -477,10 +405,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void ResetControls_End(ref System.Collections.Hashtable htContextItems)
@@ -491,10 +416,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -505,10 +427,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void ResetControls_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception exx)
@@ -519,10 +438,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ResetControls()", "ILBO0002", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
@@ -533,10 +449,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void AddViewInfo_Start(ref System.Collections.Hashtable htContextItems)
@@ -547,10 +460,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -561,10 +471,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -575,10 +482,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -589,10 +493,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -603,10 +504,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
@@ -617,10 +515,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
@@ -631,10 +526,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : AddViewInfo()", "ILBO0003", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
@@ -646,10 +538,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
@@ -661,10 +550,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
@@ -676,10 +562,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
@@ -691,10 +574,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
@@ -706,10 +586,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref Exception exx)
@@ -721,10 +598,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
@@ -736,10 +610,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
@@ -751,10 +622,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
@@ -766,10 +634,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
@@ -781,10 +646,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -796,10 +658,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref Exception exx)
@@ -811,10 +670,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
@@ -826,10 +682,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
@@ -841,10 +694,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
@@ -856,10 +706,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
@@ -871,10 +718,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -886,10 +730,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref Exception exx)
@@ -901,10 +742,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
@@ -915,10 +753,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems)
@@ -929,10 +764,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
@@ -943,10 +775,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems)
@@ -957,10 +786,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -971,10 +797,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems, ref Exception ex)
@@ -985,10 +808,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
@@ -1000,10 +820,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
@@ -1015,10 +832,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
@@ -1185,10 +999,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void UpdateScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -1199,10 +1010,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1213,10 +1021,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -1227,10 +1032,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1241,10 +1043,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -1255,10 +1054,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1269,10 +1065,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref Exception ex)
@@ -1283,10 +1076,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
@@ -1298,10 +1088,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
@@ -1313,10 +1100,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
@@ -1328,10 +1112,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess1_End(ref System.Collections.Hashtable htContextItems)
@@ -1343,10 +1124,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1358,10 +1136,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public bool PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception ex)
@@ -1373,10 +1148,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
@@ -1388,10 +1160,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
@@ -1403,10 +1172,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
@@ -1418,10 +1184,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
@@ -1433,10 +1196,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
@@ -1448,10 +1208,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess2_End(ref System.Collections.Hashtable htContextItems)
@@ -1463,10 +1220,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1478,10 +1232,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public bool PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception ex)
@@ -1493,10 +1244,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
@@ -1508,10 +1256,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
@@ -1523,10 +1268,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
@@ -1538,10 +1280,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
@@ -1553,10 +1292,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
@@ -1568,10 +1304,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3_End(ref System.Collections.Hashtable htContextItems)
@@ -1583,10 +1316,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1598,10 +1328,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public bool PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref Exception ex)
@@ -1613,10 +1340,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
@@ -1628,10 +1352,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
@@ -1643,10 +1364,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
@@ -1658,10 +1376,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
@@ -1673,10 +1388,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1688,10 +1400,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref Exception ex)
@@ -1703,10 +1412,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
@@ -1717,10 +1423,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems)
@@ -1731,10 +1434,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
@@ -1745,10 +1445,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems)
@@ -1759,10 +1456,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1773,10 +1467,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems, ref Exception ex)
@@ -1787,10 +1478,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1801,10 +1489,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -1815,10 +1500,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1829,10 +1511,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
@@ -1843,10 +1522,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1857,10 +1533,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref Exception ex)
@@ -1871,10 +1544,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo)
@@ -1885,10 +1555,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo)
@@ -1899,10 +1566,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo, ref Exception ex)
@@ -1913,10 +1577,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public string GetDisplayURL_Start(ref string sTabName)
@@ -1928,10 +1589,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDisplayURL_End(ref string sTabName)
@@ -1943,10 +1601,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
@@ -1958,10 +1613,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public bool ExecuteService_Start(ref string sServiceName)
@@ -1973,10 +1625,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool ExecuteService_End(ref string sServiceName)
@@ -1988,10 +1637,7 @@ namespace ControlInquiry
 			catch (Exception ex)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
-				{
-					throw new Exception(ex.Message, ex);
-				}
-				
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
@@ -2003,10 +1649,7 @@ namespace ControlInquiry
 			catch (Exception ex1)
 			{
 				FillMessageObject("smvwstkcntlcninq4 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
-				{
-					throw new Exception(ex1.Message, ex1);
-				}
-				
+				throw new Exception(ex1.Message, ex1);
 			}
 		}
 		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
