@@ -1812,10 +1812,10 @@ namespace ControlInquiry
             //Added for Message Tracer
             try
             {
-                ISessionManager ISViewManager;
+                ISessionManager ISManager;
                 IMessage IVWMsg;
-                ISViewManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IVWMsg = (IMessage)ISViewManager.GetMessageObject();
+                ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IVWMsg = ISManager.GetMessageObject();
                 IVWMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)

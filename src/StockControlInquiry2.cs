@@ -1915,7 +1915,7 @@ namespace ControlInquiry
         try
         {
             ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-            IMessage msgObject = (IMessage)ISManager.GetMessageObject();
+            IMessage msgObject = ISManager.GetMessageObject();
             msgObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
         }
         catch (Exception)

@@ -1764,8 +1764,8 @@ public void FillMessageObject(string sMethod, string sErrNumber, string sErrMess
 {
 	try
 	{
-		ISessionManager g_SManager=(ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
-		IMessage IMsg = g_SManager.GetMessageObject();
+		ISessionManager ISManager=(ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+		IMessage IMsg = ISManager.GetMessageObject();
 		IMsg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
 	}
 	catch(Exception)

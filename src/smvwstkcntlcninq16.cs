@@ -546,8 +546,8 @@ namespace ControlInquiry
 		{
 			try
 			{
-				IControl IControl = null;
-				return IControl;
+				IControl IFControl = null;
+				return IFControl;
 			}
 			catch (Exception ex)
 			{
@@ -559,8 +559,8 @@ namespace ControlInquiry
 		{
 			try
 			{
-				IControl IControl = null;
-				return IControl;
+				IControl IFControl = null;
+				return IFControl;
 			}
 			catch (Exception ex)
 			{
@@ -572,8 +572,8 @@ namespace ControlInquiry
 		{
 			try
 			{
-				IControl IControl = null;
-				return IControl;
+				IControl IFControl = null;
+				return IFControl;
 			}
 			catch (Exception ex)
 			{
@@ -585,8 +585,8 @@ namespace ControlInquiry
 		{
 			try
 			{
-				IControl IControl = null;
-				return IControl;
+				IControl IFControl = null;
+				return IFControl;
 			}
 			catch (Exception ex)
 			{
@@ -598,8 +598,8 @@ namespace ControlInquiry
 		{
 			try
 			{
-				IControl IControl = null;
-				return IControl;
+				IControl IFControl = null;
+				return IFControl;
 			}
 			catch (Exception ex)
 			{
@@ -611,8 +611,8 @@ namespace ControlInquiry
 		{
 			try
 			{
-				IControl IControl = null;
-				return IControl;
+				IControl IFControl = null;
+				return IFControl;
 			}
 			catch (Exception ex)
 			{
@@ -1764,8 +1764,8 @@ namespace ControlInquiry
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Core.ISessionManager SManager = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
-				Ramco.VW.RT.Web.Core.IMessage sysMessage =(IMessage) SManager.GetMessageObject();
+				ISessionManager SManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage sysMessage = SManager.GetMessageObject();
 				sysMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");			
 			}
 			catch (Exception)

@@ -1649,7 +1649,7 @@ namespace ControlInquiry
 		{
 			try
 			{
-				ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"]; 	
+				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"]; 	
 				IMessage IMsg =  ISManager.GetMessageObject();
 				IMsg.AddMessage( sErrNumber, sErrMessage, sMethod, string.Empty , "5");
 			}
