@@ -1307,7 +1307,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                FillMessageObject("smvwstkcntlcninq20 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             finally
@@ -1324,7 +1324,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                FillMessageObject("smvwstkcntlcninq20 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             finally
@@ -1398,7 +1398,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                FillMessageObject("smvwstkcntlcninq20 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             finally
@@ -1415,7 +1415,7 @@ namespace ControlInquiry
             }
             catch (Exception ex)
             {
-                FillMessageObject("smvwstkcntlcninq20 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smvwstkcntlcninq20 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             finally

@@ -1466,7 +1466,7 @@ namespace ControlInquiry
       }
       catch( Exception ex)
       {
-        FillMessageObject("smvwstkcntlcninq15 : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("smvwstkcntlcninq15 : PreProcess2()", "ILBO0012", ex.Message);
         throw new Exception(ex.Message, ex);
       }
 
@@ -1481,7 +1481,7 @@ namespace ControlInquiry
       }
       catch( Exception ex)
       {
-        FillMessageObject("smvwstkcntlcninq15 : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("smvwstkcntlcninq15 : PreProcess2()", "ILBO0012", ex.Message);
         throw new Exception(ex.Message, ex);
       }
 
@@ -1589,7 +1589,7 @@ namespace ControlInquiry
       }
       catch( Exception ex)
       {
-        FillMessageObject("smvwstkcntlcninq15 : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("smvwstkcntlcninq15 : PreProcess3()", "ILBO0013", ex.Message);
         throw new Exception(ex.Message, ex);
       }
 
@@ -1604,7 +1604,7 @@ namespace ControlInquiry
       }
       catch( Exception ex)
       {
-        FillMessageObject("smvwstkcntlcninq15 : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("smvwstkcntlcninq15 : PreProcess3()", "ILBO0013", ex.Message);
         throw new Exception(ex.Message, ex);
       }
 

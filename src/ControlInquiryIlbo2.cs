@@ -1632,7 +1632,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1645,7 +1645,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1740,7 +1740,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1753,7 +1753,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq3 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq3 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

@@ -1183,7 +1183,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1195,7 +1195,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1279,7 +1279,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1291,7 +1291,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcninq4 : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcninq4 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

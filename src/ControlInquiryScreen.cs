@@ -1311,7 +1311,7 @@ namespace ControlInquiry
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("ControlInquiryScreen : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ControlInquiryScreen : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1323,7 +1323,7 @@ namespace ControlInquiry
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("ControlInquiryScreen : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ControlInquiryScreen : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1416,7 +1416,7 @@ namespace ControlInquiry
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("ControlInquiryScreen : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ControlInquiryScreen : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1428,7 +1428,7 @@ namespace ControlInquiry
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("ControlInquiryScreen : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ControlInquiryScreen : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

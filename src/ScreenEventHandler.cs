@@ -1359,7 +1359,7 @@ namespace ControlInquiry
 				}
 				catch(Exception exx) 
 				{
-				FillMessageObject("smvwstkcntlcninq5 : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("smvwstkcntlcninq5 : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message,exx);
 				}
 			}            
@@ -1373,7 +1373,7 @@ namespace ControlInquiry
 			}
 			catch(Exception exx) 
 			{
-			FillMessageObject("smvwstkcntlcninq5 : PreProcess1()", "ILBO0011", exx.Message);
+			FillMessageObject("smvwstkcntlcninq5 : PreProcess2()", "ILBO0012", exx.Message);
 			throw new Exception(exx.Message,exx);
 			}
 			}            
@@ -1477,7 +1477,7 @@ namespace ControlInquiry
 				}
 				catch(Exception exx) 
 				{
-				FillMessageObject("smvwstkcntlcninq5 : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("smvwstkcntlcninq5 : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message,exx);
 				}
 			}            
@@ -1491,7 +1491,7 @@ namespace ControlInquiry
 			}
 			catch(Exception exx) 
 			{
-			FillMessageObject("smvwstkcntlcninq5 : PreProcess1()", "ILBO0011", exx.Message);
+			FillMessageObject("smvwstkcntlcninq5 : PreProcess3()", "ILBO0013", exx.Message);
 			throw new Exception(exx.Message,exx);
 			}
 			}            

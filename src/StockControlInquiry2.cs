@@ -1367,7 +1367,7 @@ namespace ControlInquiry
         }
         catch (Exception ex)
         {
-            FillMessageObject("smvwstkcntlcninq7 : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("smvwstkcntlcninq7 : PreProcess2()", "ILBO0012", ex.Message);
             throw new Exception(ex.Message, ex);
         }
     }
@@ -1380,7 +1380,7 @@ namespace ControlInquiry
         }
         catch (Exception ex)
         {
-            FillMessageObject("smvwstkcntlcninq7 : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("smvwstkcntlcninq7 : PreProcess2()", "ILBO0012", ex.Message);
             throw new Exception(ex.Message, ex);
         }
     }
@@ -1475,7 +1475,7 @@ namespace ControlInquiry
         }
         catch (Exception ex)
         {
-            FillMessageObject("smvwstkcntlcninq7 : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("smvwstkcntlcninq7 : PreProcess3()", "ILBO0013", ex.Message);
             throw new Exception(ex.Message, ex);
         }
     }
@@ -1488,7 +1488,7 @@ namespace ControlInquiry
         }
         catch (Exception ex)
         {
-            FillMessageObject("smvwstkcntlcninq7 : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("smvwstkcntlcninq7 : PreProcess3()", "ILBO0013", ex.Message);
             throw new Exception(ex.Message, ex);
         }
     }

@@ -1254,7 +1254,7 @@ return true;
 }
 catch(Exception exc)
 {
-FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+FillMessageObject("smvwstkcntlcninq9 : PreProcess2()", "ILBO0012", exc.Message);
 throw new Exception(exc.Message,exc);
 }
 }
@@ -1266,7 +1266,7 @@ return true;
 }
 catch(Exception exc)
 {
-FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+FillMessageObject("smvwstkcntlcninq9 : PreProcess2()", "ILBO0012", exc.Message);
 throw new Exception(exc.Message,exc);
 }
 }
@@ -1354,7 +1354,7 @@ return true;
 }
 catch(Exception exc)
 {
-FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+FillMessageObject("smvwstkcntlcninq9 : PreProcess3()", "ILBO0013", exc.Message);
 throw new Exception(exc.Message,exc);
 }
 }
@@ -1366,7 +1366,7 @@ return true;
 }
 catch(Exception exc)
 {
-FillMessageObject("smvwstkcntlcninq9 : PreProcess1()", "ILBO0011", exc.Message);
+FillMessageObject("smvwstkcntlcninq9 : PreProcess3()", "ILBO0013", exc.Message);
 throw new Exception(exc.Message,exc);
 }
 }

@@ -2278,7 +2278,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PreProcess1()","ILBO0011",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PreProcess2()","ILBO0012",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2294,7 +2294,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PreProcess1()","ILBO0011",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PreProcess2()","ILBO0012",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2453,7 +2453,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PreProcess1()","ILBO0011",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PreProcess3()","ILBO0013",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }
@@ -2470,7 +2470,7 @@ namespace ControlInquiry
             }
             catch(Exception exx)
             {
-              FillMessageObject("smvwstkcntlcnent : PreProcess1()","ILBO0011",exx.Message);
+              FillMessageObject("smvwstkcntlcnent : PreProcess3()","ILBO0013",exx.Message);
               throw new Exception(exx.Message,exx);
             }
         }

@@ -1251,7 +1251,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess2()", "ILBO0012", ex1.Message);
 				throw(new Exception(ex1.Message, ex1));
 			}
 		}
@@ -1264,7 +1264,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess2()", "ILBO0012", ex1.Message);
 				throw(new Exception(ex1.Message, ex1));
 			}
 		}
@@ -1355,7 +1355,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess3()", "ILBO0013", ex1.Message);
 				throw(new Exception(ex1.Message, ex1));
 			}
 		}
@@ -1368,7 +1368,7 @@ namespace ControlInquiry
 			}
 			catch (Exception ex1)
 			{
-				FillMessageObject("smvwstkcntlcninq16 : PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("smvwstkcntlcninq16 : PreProcess3()", "ILBO0013", ex1.Message);
 				throw(new Exception(ex1.Message, ex1));
 			}
 		}

@@ -1255,7 +1255,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("smvwstkcntlcninq17 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("smvwstkcntlcninq17 : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1268,7 +1268,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("smvwstkcntlcninq17 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("smvwstkcntlcninq17 : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1355,7 +1355,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("smvwstkcntlcninq17 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("smvwstkcntlcninq17 : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1368,7 +1368,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("smvwstkcntlcninq17 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("smvwstkcntlcninq17 : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -1408,7 +1408,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("smvwstkcntlcninq2 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1422,7 +1422,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("smvwstkcntlcninq2 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1525,7 +1525,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("smvwstkcntlcninq2 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1539,7 +1539,7 @@ namespace ControlInquiry
             }
             catch (Exception e)
             {
-                FillMessageObject("smvwstkcntlcninq2 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("smvwstkcntlcninq2 : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
 

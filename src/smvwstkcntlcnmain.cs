@@ -1175,7 +1175,7 @@ namespace ControlInquiry
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcnmain : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcnmain : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1187,7 +1187,7 @@ namespace ControlInquiry
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcnmain : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcnmain : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1271,7 +1271,7 @@ namespace ControlInquiry
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcnmain : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcnmain : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1283,7 +1283,7 @@ namespace ControlInquiry
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("smvwstkcntlcnmain : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("smvwstkcntlcnmain : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
